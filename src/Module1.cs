@@ -18,10 +18,10 @@ namespace 注册
 			for (i = 0; i <= l; i++)
 			{
 				s = files[i];
-				// InStrRev gives the 1-based position of the last backslash, or 0 if none. Len
-				// minus it leaves the file name: "C:\a\b.ocx" is 10 long with the backslash at 5,
-				// so Right keeps "b.ocx".
-				string k = Conversion.Str(Strings.InStrRev(s, "\\"));
+				// InStrRev gives the 1-based position of the last directory separator (the backslash
+				// on Windows), or 0 if none. Len minus it leaves the file name: "C:\a\b.ocx" is 10
+				// long with the backslash at 5, so Right keeps "b.ocx".
+				string k = Conversion.Str(Strings.InStrRev(s, System.IO.Path.DirectorySeparatorChar.ToString()));
 				Console.WriteLine("注册：" + My.MyProject.Computer.FileSystem.CurrentDirectory + "\\" + Strings.Right(s, (int)Math.Round(Strings.Len(s) - Conversion.Val(k))));
 				// Wait is false, so Regsvr32 processes run concurrently and failures go
 				// unreported. /S suppresses its dialogs, and the quotes keep paths with spaces
@@ -38,7 +38,7 @@ namespace 注册
 			for (ii = 0; ii <= ll; ii++)
 			{
 				s1 = files1[ii];
-				string k = Conversion.Str(Strings.InStrRev(s1, "\\"));
+				string k = Conversion.Str(Strings.InStrRev(s1, System.IO.Path.DirectorySeparatorChar.ToString()));
 				Console.WriteLine("注册：" + My.MyProject.Computer.FileSystem.CurrentDirectory + "\\" + Strings.Right(s1, (int)Math.Round(Strings.Len(s1) - Conversion.Val(k))));
 				Interaction.Shell("Regsvr32 /S " + "\"" + My.MyProject.Computer.FileSystem.CurrentDirectory + "\\" + Strings.Right(s1, (int)Math.Round(Strings.Len(s1) - Conversion.Val(k))) + "\"", AppWinStyle.Hide, false, -1);
 			}
