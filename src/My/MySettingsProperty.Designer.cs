@@ -1,9 +1,3 @@
-using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Xml.XPath;
-using 注册.My;
-
 namespace 注册.My
 {
 	[global::Microsoft.VisualBasic.HideModuleName(), global::System.Diagnostics.DebuggerNonUserCode()]
